@@ -8,7 +8,6 @@ using Coruja.Model;
 using Utility;
 using Utility.Comunication;
 using Utility.Security;
-using Utility.Win32;
 using System.Configuration;
 using System.IO;
 
