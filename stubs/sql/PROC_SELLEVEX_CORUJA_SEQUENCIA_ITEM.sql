@@ -1,0 +1,4 @@
+-- Stand-in body: returns the next QTDE item sequence values, going on from the last call.
+UPDATE SEQUENCIA_ITEM SET ULTIMO = ULTIMO + @QTDE;
+WITH RECURSIVE N(I) AS (SELECT 1 WHERE @QTDE > 0 UNION ALL SELECT I + 1 FROM N WHERE I < @QTDE)
+SELECT CAST(ULTIMO - @QTDE + I AS TEXT) FROM SEQUENCIA_ITEM, N ORDER BY I;
