@@ -31,8 +31,7 @@ namespace Utility.Security
             using (Aes aes = Aes.Create())
             {
                 aes.Key = SHA256.HashData(key);
-                aes.IV = MD5.HashData(key);
-                byte[] plain = aes.DecryptCbc(Convert.FromBase64String(text), aes.IV);
+                byte[] plain = aes.DecryptCbc(Convert.FromBase64String(text), MD5.HashData(key));
                 return Encoding.UTF8.GetString(plain);
             }
         }
