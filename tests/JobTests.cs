@@ -21,6 +21,7 @@ public class JobTests
         File.WriteAllText(Path.Combine(dir.FullName, "leia.txt"), "nova versão");
         var access = new UsuarioAccess();
 
+        using var reader = File.OpenRead(Path.Combine(dir.FullName, "cliente.exe"));   // another client reading it meanwhile
         var files = access.GetAtualizacao("0.0.1").Result.OrderBy(f => f.Name).ToList();
 
         Assert.Equal(new[] { "cliente.exe", "leia.txt" }, files.Select(f => f.Name));

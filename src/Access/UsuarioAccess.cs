@@ -115,7 +115,7 @@ namespace DataAccess.Access
 
                     foreach (FileInfo f in fi)
                     {
-                        FileStream fs = f.Open(FileMode.Open);
+                        FileStream fs = f.OpenRead();
                         using (BinaryReader br = new BinaryReader(fs))
                         {
                             Byte[] bytes = br.ReadBytes(Convert.ToInt32(fs.Length));
