@@ -72,11 +72,11 @@ namespace DataAccess.Access
                        Id = c.COD_USUARIO,
                        IsAdmin = c.IS_ADMIN ?? false
                    }).FirstOrDefault();
+                }
 
-                   if(msg.Result == null)
-                   {
-                       msg.Exceptions.Add(new MessageResponseException("Usuário ou senha inválido."));
-                   }
+                if(msg.Result == null)
+                {
+                    msg.Exceptions.Add(new MessageResponseException("Usuário ou senha inválido."));
                 }
 
             }
