@@ -5,7 +5,7 @@ namespace DataAccess.Extension
     public static class ProdutoExtension
     {
 
-        ///<summary>Mét0do que soma a String informada</summary>
+        ///<summary>Método que soma a String informada</summary>
         ///<param name="item">String que será somada.</param>
         public static string somarString(this string item)
         {
