@@ -109,8 +109,8 @@ namespace DataAccess.Access
             {
                 if (ConfigurationManager.AppSettings["VersionClient"].ToString() != version)
                 {
-                    string files = ConfigurationManager.AppSettings["DirUpdate"].ToString();
-                    DirectoryInfo di = new DirectoryInfo(files);
+                    string dirUpdate = ConfigurationManager.AppSettings["DirUpdate"].ToString();
+                    DirectoryInfo di = new DirectoryInfo(dirUpdate);
                     FileInfo[] fi = di.GetFiles();
 
                     foreach (FileInfo f in fi)
